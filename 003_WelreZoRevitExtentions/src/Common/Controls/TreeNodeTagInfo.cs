@@ -1,0 +1,42 @@
+using Autodesk.Revit.DB;
+using System.Drawing;
+
+namespace WelreZo.Revit.Extentions.Common.Controls
+{
+    public class TreeNodeTagInfo
+    {
+        private ElementId _categoryId;
+        private Bitmap _previewImage;
+        private ElementId _typeId;
+        private ElementId _familyId;
+        /// <summary>
+        /// Neither constructor sets this, so it stays false until assigned, even if the image
+        /// passed in is null.
+        /// </summary>
+        public bool NoImage { get; set; }
+        /// <summary>
+        /// FamilyId stays null with this overload; only the four-argument overload sets it.
+        /// </summary>
+        public TreeNodeTagInfo(ElementId catId, ElementId typeId, Bitmap image)
+        {
+            _categoryId = catId;
+            _typeId = typeId;
+            _previewImage = image;
+
+        }
+        public TreeNodeTagInfo(ElementId catId, ElementId famId, ElementId typeId, Bitmap image)
+        {
+            _categoryId = catId;
+            _typeId = typeId;
+            _familyId = famId;
+            _previewImage = image;
+        }
+
+        public ElementId TypeId { get => _typeId; set => _typeId = value; }
+        public ElementId FamilyId { get => _familyId; set => _familyId = value; }
+        public Bitmap PreviewImage { get => _previewImage; set => _previewImage = value; }
+        public ElementId CategoryId { get => _categoryId; set => _categoryId = value; }
+
+
+    }
+}

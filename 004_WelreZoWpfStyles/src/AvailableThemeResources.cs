@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using WelreZo.Wpf.Styles;
+
+namespace WelreZo.Wpf.Styles
+{
+    internal class AvailableThemeResources
+    {
+
+        public IThemeResources? CommonResources { get; set; }
+
+        public Dictionary<ThemeType, IThemeResources> ThemesResources { get; set; } = new();
+
+        public AvailableThemeResources()
+        {
+            CommonResources = new CommonTheme();
+
+            // Add throws on a repeated theme type, so each type keeps exactly one resource set.
+            ThemesResources.Add(ThemeType.Light, new LightTheme());
+            ThemesResources.Add(ThemeType.Dark, new DarkTheme());
+        }
+    }
+}
