@@ -14,11 +14,11 @@ namespace WelreZo.Geometry
         {
             try
             {
-                // Hash is built from the endpoint strings in order, so two lines that compare
-                // equal with swapped ends may hash differently.
-                return (
-                    CurveUtils.GetEndPoint(obj, 0).ToString() + 
-                    CurveUtils.GetEndPoint(obj, 1).ToString()).GetHashCode();
+                // Hash is built from the endpoint strings in either order, so two lines that
+                // compare equal with swapped ends hash alike.
+                return 
+                    CurveUtils.GetEndPoint(obj, 0).ToString().GetHashCode() ^ 
+                    CurveUtils.GetEndPoint(obj, 1).ToString().GetHashCode();
             } 
             catch {}
             // Reached only when reading an endpoint throws.

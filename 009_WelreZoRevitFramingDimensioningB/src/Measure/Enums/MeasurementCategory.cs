@@ -1,0 +1,8 @@
+namespace WelreZo.Revit.FramingDimensioning.BusinessLogic.Measure.Enums
+{
+    public enum MeasurementCategory
+    {
+        Normal,
+        Sloped
+    }
+}

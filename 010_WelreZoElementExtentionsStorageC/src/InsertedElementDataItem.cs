@@ -1,0 +1,9 @@
+using Autodesk.Revit.DB;
+
+namespace WelreZo.ElementExtentions.StorageClasses;
+
+public class InsertedElementDataItem
+{
+    public Element RelatedElement { get; set; }
+    public Element InsertedElement { get; set; }
+}

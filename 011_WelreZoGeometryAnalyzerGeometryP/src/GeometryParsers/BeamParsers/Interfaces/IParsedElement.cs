@@ -1,0 +1,6 @@
+namespace WelreZo.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces
+{
+    public interface IParsedElement
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace WelreZo.GeometryAnalyzer.Models
+{
+    public class FaceInfo
+    {
+    }
+}

@@ -1,0 +1,5 @@
+namespace WelreZo.Revit.ExcelReader.Utils {
+    public interface IArgument<T> {
+        T Value { get; }
+    }
+}
