@@ -26,7 +26,7 @@ namespace WelreZo.CommonControls.LoadFamilies
         /// <summary>
         /// Выделенные элементы
         /// </summary>
-        public List<MultiSelectItemModel<T>> Items
+        public List<SelectItemModel<T>> Items
         {
             // Notifies only when the whole list is replaced. Adding to or removing from the List
             // raises nothing.
@@ -39,7 +39,7 @@ namespace WelreZo.CommonControls.LoadFamilies
         /// <summary>
         /// Starts as an empty list, so Items is not null unless null is assigned.
         /// </summary>
-        private List<MultiSelectItemModel<T>> _items = new List<MultiSelectItemModel<T>>();
+        private List<SelectItemModel<T>> _items = new List<SelectItemModel<T>>();
         public new event PropertyChangedEventHandler PropertyChanged;
     }
 }

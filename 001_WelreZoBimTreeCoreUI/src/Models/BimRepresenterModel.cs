@@ -1,0 +1,8 @@
+using WelreZo.Wpf.Extensions.Base;
+
+namespace WelreZo.BimTreeCore.Models
+{
+    public class BimRepresenterModel : ViewModelBaseWithUIValidation
+    {
+    }
+}

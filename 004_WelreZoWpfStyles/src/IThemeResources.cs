@@ -1,0 +1,6 @@
+namespace WelreZo.Wpf.Styles
+{
+    public interface IThemeResources
+    {
+    }
+}

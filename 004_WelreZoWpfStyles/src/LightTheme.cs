@@ -1,0 +1,6 @@
+namespace WelreZo.Wpf.Styles
+{
+    public class LightTheme : IThemeResources
+    {
+    }
+}

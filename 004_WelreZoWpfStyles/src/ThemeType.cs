@@ -1,0 +1,8 @@
+namespace WelreZo.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}

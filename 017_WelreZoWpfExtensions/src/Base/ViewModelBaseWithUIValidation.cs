@@ -1,0 +1,6 @@
+namespace WelreZo.Wpf.Extensions.Base
+{
+    public class ViewModelBaseWithUIValidation : ViewModelBase
+    {
+    }
+}

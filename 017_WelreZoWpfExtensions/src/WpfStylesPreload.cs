@@ -1,0 +1,6 @@
+namespace WelreZo.Wpf.Extensions
+{
+    public class WpfStylesPreload
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace WelreZo.Wpf.Common
+{
+    public class Preload
+    {
+    }
+}

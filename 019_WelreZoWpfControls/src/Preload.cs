@@ -1,0 +1,6 @@
+namespace WelreZo.Wpf.Controls
+{
+    public class Preload
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace WelreZo.HelpWindow.ToolTipModlessWindow
+{
+    public class HelpItem
+    {
+    }
+}

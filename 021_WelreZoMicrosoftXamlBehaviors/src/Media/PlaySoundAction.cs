@@ -1,0 +1,6 @@
+namespace WelreZo.Microsoft.Xaml.Behaviors.Media
+{
+    public class PlaySoundAction
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace WelreZo.TreeListViewControl.TreeListViewCustom
+{
+    public class TextChangedBehavior
+    {
+    }
+}
