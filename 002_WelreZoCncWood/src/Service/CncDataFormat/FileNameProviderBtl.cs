@@ -1,4 +1,3 @@
-using Ac.Helpers.Bim.Elements;
 using WelreZo.CncUtils.Model.FileNamimg.Providers;
 using Autodesk.Revit.DB;
 

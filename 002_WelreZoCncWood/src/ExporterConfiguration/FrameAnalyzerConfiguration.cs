@@ -1,0 +1,6 @@
+namespace WelreZo.CncWood.ExporterConfiguration
+{
+    public class FrameAnalyzerConfiguration
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace WelreZo.CncWood.Service.CncDataFormat
+{
+    public class ComponentOperation
+    {
+    }
+}

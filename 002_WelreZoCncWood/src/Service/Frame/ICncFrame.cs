@@ -1,0 +1,6 @@
+namespace WelreZo.CncWood.Service.Frame
+{
+    public interface ICncFrame
+    {
+    }
+}

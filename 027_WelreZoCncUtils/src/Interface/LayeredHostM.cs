@@ -1,0 +1,6 @@
+namespace WelreZo.CncUtils.Interface
+{
+    public class LayeredHostM
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Autodesk.Revit.DB;
+
+namespace WelreZo.CncUtils.Model.FileNamimg.Providers
+{
+    public interface IFileNameProvider
+    {
+        string GetFileName(Element element);
+    }
+}

@@ -1,0 +1,7 @@
+namespace WelreZo.CncUtils.Model.FileNamimg.Providers
+{
+    public interface INameProvider<T>
+    {
+        string GetName(T item);
+    }
+}

@@ -1,0 +1,6 @@
+namespace WelreZo.Revit.FramingExtensions4D.Classes.Selection
+{
+    public class WallAndFrames
+    {
+    }
+}

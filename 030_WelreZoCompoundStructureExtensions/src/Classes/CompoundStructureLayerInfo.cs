@@ -1,0 +1,6 @@
+namespace WelreZo.CompoundStructureExtensions.Classes
+{
+    public class CompoundStructureLayerInfo
+    {
+    }
+}
