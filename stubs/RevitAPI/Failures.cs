@@ -10,7 +10,7 @@ namespace Autodesk.Revit.DB
 
     public class FailureDefinitionId(Guid guid)
     {
-        public Guid Guid { get; } = guid;
+        private Guid Guid { get; } = guid;
         public override bool Equals(object obj) => obj is FailureDefinitionId other && other.Guid == Guid;
         public override int GetHashCode() => Guid.GetHashCode();
         public static bool operator ==(FailureDefinitionId a, FailureDefinitionId b) => Equals(a, b);
