@@ -13,7 +13,7 @@ public partial class BimRepresenterMainView
         DataContext = bimModel;
         Closing += ViewClosing;
         Loaded += MainView_Loaded;
-        ((ViewModelBase)bimModel).Close += CloseView;
+        bimModel.Close += CloseView;
         InitializeComponent();
     }
 

@@ -9,15 +9,15 @@ namespace WelreZo.CncWood.ExporterConfiguration.CncMachineSelection
     {
       DataContext = viewModel;
       Closing += ViewClosing;
-      Loaded += OptionsMainView_Loaded;
+      Loaded += MainView_Loaded;
       viewModel.Close += CloseView;
       InitializeComponent();
     }
 
-    private void OptionsMainView_Loaded(object sender, RoutedEventArgs e)
+    private void MainView_Loaded(object sender, RoutedEventArgs e)
     {
       ((CncTypeSelectionMainViewModel)DataContext).ViewLoaded();
-      Loaded -= OptionsMainView_Loaded;
+      Loaded -= MainView_Loaded;
     }
 
     private void ViewClosing(object sender, CancelEventArgs e)
