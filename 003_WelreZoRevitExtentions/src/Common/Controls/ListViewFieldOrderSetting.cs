@@ -20,7 +20,7 @@ namespace WelreZo.Revit.Extentions.Common.Controls
 		/// <summary>
 		/// Orders rows ascending by defaultIndex, restoring default order; a null row throws.
 		/// </summary>
-		public int Compare(ListViewFieldsOrderListClass? index1, ListViewFieldsOrderListClass? index2) => index1!.defaultIndex.CompareTo(index2!.defaultIndex);
+		public int Compare(ListViewFieldsOrderListClass? row1, ListViewFieldsOrderListClass? row2) => row1!.defaultIndex.CompareTo(row2!.defaultIndex);
 	}
 
 	public class ListViewFieldsTranslation
