@@ -14,11 +14,11 @@ public class InsertedElementData
 
     public InsertedElementDataItem AddItem(Element RelatedElement, Element InsertedElement)
     {
-        var i = new InsertedElementDataItem();
-        i.RelatedElement = RelatedElement;
-        i.InsertedElement = InsertedElement;
-        AddItem(i);
-        return i;
+        var item = new InsertedElementDataItem();
+        item.RelatedElement = RelatedElement;
+        item.InsertedElement = InsertedElement;
+        AddItem(item);
+        return item;
     }
 
     public void AddItem(InsertedElementDataItem item)
